@@ -18,7 +18,7 @@ var start = (IEnumerator)typeof(ExplosionPhysicsForce).GetMethod("Start", Bindin
 Body("two colliders, y -2.5", -2.5f).AddComponent<Collider>();
 Body("body, y 3", 3);
 Body("out of reach, y -6", -6);
-new GameObject().AddComponent<Collider>();
+new GameObject().AddComponent<Collider>(); // no rigidbody: skipped
 
 Frame(1);
 Body("debris of frame 1, y -1.5", -1.5f);
